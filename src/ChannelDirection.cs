@@ -1,0 +1,10 @@
+using System.Windows.Forms;
+
+namespace TelteVel
+{
+    public enum ChannelDirection
+    {
+        Next=1,
+        Previous
+    }
+}

@@ -51,6 +51,7 @@ namespace TelteVel
             this.btnNextVideo = new global::System.Windows.Forms.Button();
             this.btnPrevVideo = new global::System.Windows.Forms.Button();
             this.btnContPlay = new global::System.Windows.Forms.Button();
+            this.btnFavorite = new global::System.Windows.Forms.Button();
             this.btnAddChannel = new global::System.Windows.Forms.Button();
             this.imgAdd = new global::System.Windows.Forms.ImageList(this.components);
             this.MP = new global::AxWMPLib.AxWindowsMediaPlayer();
@@ -498,6 +499,19 @@ namespace TelteVel
             this.btnContPlay.MouseLeave += new global::System.EventHandler(this.controlBtn_MouseLeave);
             this.btnContPlay.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseUp);
             // 
+            // btnFavorite
+            // 
+            this.btnFavorite.FlatAppearance.BorderSize = 0;
+            this.btnFavorite.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.btnFavorite.ImageIndex = 2;
+            this.btnFavorite.ImageList = this.imgTabs;
+            this.btnFavorite.Location = new global::System.Drawing.Point(362, 3);
+            this.btnFavorite.Name = "btnFavorite";
+            this.btnFavorite.Size = new global::System.Drawing.Size(25, 25);
+            this.btnFavorite.TabIndex = 31;
+            this.toolTipControlBox.SetToolTip(this.btnFavorite, "Add to favorites");
+            this.btnFavorite.Click += new global::System.EventHandler(this.btnFavorite_Click);
+            // 
             // btnAddChannel
             // 
             this.btnAddChannel.Anchor = ((global::System.Windows.Forms.AnchorStyles)((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right)));
@@ -553,6 +567,7 @@ namespace TelteVel
             this.panBottom.BackColor = global::System.Drawing.Color.Black;
             this.panBottom.BorderStyle = global::System.Windows.Forms.BorderStyle.FixedSingle;
             this.panBottom.Controls.Add(this.btnContPlay);
+            this.panBottom.Controls.Add(this.btnFavorite);
             this.panBottom.Controls.Add(this.btnNextVideo);
             this.panBottom.Controls.Add(this.btnPrevVideo);
             this.panBottom.Controls.Add(this.btnIncreaseSize);
@@ -582,7 +597,7 @@ namespace TelteVel
             this.trakVolume.Maximum = 100;
             this.trakVolume.Minimum = 0;
             this.trakVolume.Name = "trakVolume";
-            this.trakVolume.Size = new global::System.Drawing.Size(157, 32);
+            this.trakVolume.Size = new global::System.Drawing.Size(132, 32);
             this.trakVolume.SmallChange = 10;
             this.trakVolume.TabIndex = 23;
             this.trakVolume.TextTickStyle = global::System.Windows.Forms.TickStyle.None;
@@ -1409,6 +1424,7 @@ namespace TelteVel
         private global::System.Windows.Forms.Button btnPrevVideo;
         private global::System.Windows.Forms.ImageList imgTitleBar3;
         private global::System.Windows.Forms.Button btnContPlay;
+        private global::System.Windows.Forms.Button btnFavorite;
         private global::System.Windows.Forms.Timer tmrContinuousPlay;
         private global::System.Windows.Forms.ImageList imgAdd;
         private global::System.Windows.Forms.Label label1;

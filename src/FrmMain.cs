@@ -82,7 +82,7 @@ namespace TelteVel
             // Lists are sorted only when they were changed, but all five files are always written.
             if (Program.ModChannelList)
                 Program.ChannelList.Sort(Program.chanComp);
-            XMLUtils.WriteXMLFile(Program.ApplicationPath + "\\tv.list", Program.ChannelList, true);
+            XMLUtils.WriteXMLFile(Program.ApplicationPath + "\\TV.list", Program.ChannelList, true);
 
             if (Program.ModRadioList)
                 Program.RadioList.Sort(Program.chanComp);
@@ -93,7 +93,7 @@ namespace TelteVel
             if (Program.ModRenvebexList)
                 Program.RenvebexList.Sort(Program.chanComp);
             toolStatus.Text = "Saving renvebex list";
-            XMLUtils.WriteXMLFile(Program.ApplicationPath + "\\myrenvebex.list", Program.RenvebexList, true);
+            XMLUtils.WriteXMLFile(Program.ApplicationPath + "\\myRenvebex.list", Program.RenvebexList, true);
             
             toolStatus.Text = "Saving recent list";
             XMLUtils.WriteXMLFile(Program.ApplicationPath + "\\recent.list", recentList, true);
@@ -622,6 +622,7 @@ namespace TelteVel
             else if (MP.status.ToLower().StartsWith("buffer"))
             {
                 this.toolStatus.Text += this.strBuffering + " " + MP.network.bufferingProgress + "%";
+                this.toolBufferingImg.Visible = true;
                 this.tmrBuffer.Enabled = true;
             }
             else if (MP.status.ToLower().StartsWith("connect"))
@@ -642,6 +643,7 @@ namespace TelteVel
                 this.toolStatus.Text += this.strReady;
             else if (MP.status.ToLower().StartsWith("buffer"))
             {
+                this.toolBufferingImg.Visible = true;
                 this.tmrBuffer.Enabled = true;
                 this.toolStatus.Text += this.strBuffering + " " + MP.network.bufferingProgress + "%";
             }
@@ -981,6 +983,7 @@ namespace TelteVel
         private void tmrExpire_Tick(object sender, EventArgs e)
         {
             FrmRegister reg = new FrmRegister();
+            this.stoppedManually = true;
             this.MP.Ctlcontrols.stop();
             reg.ShowDialog();
             // The trial timer fires after 300000 ms (5 minutes). It stops playback, shows

@@ -193,8 +193,7 @@ namespace TelteVel
         //**************** Close Form *******************
         private void FrmSplash_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // A Cancel result blocks closing, so the failure branch in
-            // readThread_RunWorkerCompleted leaves the form open instead of shutting it.
+            // A Cancel result blocks closing.
             if (DialogResult == DialogResult.Cancel)
                 e.Cancel = true;
         }
@@ -315,9 +314,7 @@ namespace TelteVel
                 {
                     MessageBox.Show(fileListError, messageCaption, 
                                     MessageBoxButtons.OK, MessageBoxIcon.Hand);
-                    // Unlike the radio and Renvebex failures, this sets Cancel, which
-                    // FrmSplash_FormClosing refuses to let the form close on.
-                    DialogResult = DialogResult.Cancel;
+                    DialogResult = DialogResult.Abort;
                     return;
                 }
                 // Same completion count as the radio and Renvebex handlers: 0 and 1 mean other

@@ -38,6 +38,20 @@ namespace TelteVel.Tests
             return chan;
         }
 
+        public static XMLChannel Recent(XMLChannel chan, int daysAgo)
+        {
+            chan.LastAccess = DateTime.Now.AddDays(-daysAgo).AddHours(-1);
+            return chan;
+        }
+
+        /// <summary>A file of that many bytes, played as a stream through its file: address.</summary>
+        public static string Stream(string dir, int bytes)
+        {
+            string file = Path.Combine(dir, Guid.NewGuid().ToString("N") + ".stream");
+            File.WriteAllBytes(file, new byte[bytes]);
+            return new Uri(file).AbsoluteUri;
+        }
+
         public static void WriteList(string dir, string name, params XMLChannel[] channels)
         {
             Assert.True(XMLUtils.WriteXMLFile(Path.Combine(dir, name), new List<XMLChannel>(channels), true));
@@ -130,6 +144,31 @@ namespace TelteVel.Tests
             };
             timer.Start();
             return seen;
+        }
+
+        /// <summary>Fills the next channel editor with a country and a name, and presses OK.</summary>
+        public static void FillEditor(string country, string name)
+        {
+            WhenShown(form => form is FrmEditChannel, form =>
+            {
+                Get<ComboBox>(form, "cmbCountry").Text = country;
+                Get<TextBox>(form, "txtName").Text = name;
+                Get<TextBox>(form, "txtURL").Text = "file:///none";
+                Get<Button>(form, "btnOK").PerformClick();
+            });
+        }
+
+        /// <summary>Lets go of a held grow or shrink button a moment after it was pressed.</summary>
+        public static void Release(FrmMain main, string mouseUp)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+            timer.Interval = 100;
+            timer.Tick += delegate
+            {
+                timer.Stop();
+                Call(main, mouseUp, null, null);
+            };
+            timer.Start();
         }
 
         public static List<string> AnswerMessage(DialogResult answer)

@@ -13,6 +13,11 @@ namespace EConTech.Windows.MACUI
         public MACTrackBar()
         {
             AutoSize = false;
+            base.ValueChanged += delegate
+            {
+                if (ValueChanged != null)
+                    ValueChanged(this, Value);
+            };
         }
 
         public new event ValueChangedHandler ValueChanged;
@@ -30,13 +35,6 @@ namespace EConTech.Windows.MACUI
         {
             get { return TickStyle; }
             set { TickStyle = value; }
-        }
-
-        protected override void OnValueChanged(System.EventArgs e)
-        {
-            base.OnValueChanged(e);
-            if (ValueChanged != null)
-                ValueChanged(this, Value);
         }
     }
 }

@@ -148,6 +148,7 @@ namespace TelteVel
                 MessageBox.Show(fileListError, messageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 DialogResult = DialogResult.Abort;
                 Close();
+                return;
             }
 
             //-------- Check presence of Radio list file
@@ -156,6 +157,7 @@ namespace TelteVel
                 MessageBox.Show(radioListError, messageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 DialogResult = DialogResult.Abort;
                 Close();
+                return;
             }
 
             //-------- Check presence of Renvebex list file
@@ -164,6 +166,7 @@ namespace TelteVel
                 MessageBox.Show(renvebexListError, messageCaption, MessageBoxButtons.OK, MessageBoxIcon.Hand);
                 DialogResult = DialogResult.Abort;
                 Close();
+                return;
             }
 
             //---------------- Read Recent channels list (if any available) ---------------

@@ -206,7 +206,7 @@ namespace TelteVel.Tests
             FrmMain main = Start();
             ListView favorites = Get<ListView>(main, "lstFavorites");
             Play(main, Get<ListView>(main, "lstChannels"), "A");
-            Call(main, "btnFavorite_Click", null, null);
+            Get<Button>(main, "btnFavorite").PerformClick();
             Get<ListView>(main, "lstChannels").Items[2].Selected = true;
             Call(main, "toolAddTofavorites_Click", null, null);
             Get<TabControl>(main, "tabPlayList").SelectedIndex = 1;
@@ -285,7 +285,7 @@ namespace TelteVel.Tests
             FillEditor("Romania", "Mine");
             Call(main, "toolAddChannelTV_Click", null, null);
             Play(main, Get<ListView>(main, "lstChannels"), "B");
-            Call(main, "btnFavorite_Click", null, null);
+            Get<Button>(main, "btnFavorite").PerformClick();
             main.Close();
 
             main = Start();

@@ -324,16 +324,18 @@ namespace TelteVel.Tests
             string dir = NewAppFolder();
             TcpListener server = new TcpListener(IPAddress.Loopback, 0);
             server.Start();
-            new Thread(() =>
+            ManualResetEvent done = new ManualResetEvent(false);
+            Thread live = new Thread(() =>
             {
                 using (Socket client = server.AcceptSocket())
                 {
                     client.Receive(new byte[4096]);
                     client.Send(System.Text.Encoding.ASCII.GetBytes("HTTP/1.0 200 OK\r\nContent-Type: audio/mpeg\r\n\r\n"));
                     client.Send(new byte[4000]);
-                    Thread.Sleep(3000);
+                    done.WaitOne(10000);
                 }
-            }) { IsBackground = true }.Start();
+            });
+            live.Start();
             string url = "http://127.0.0.1:" + ((IPEndPoint)server.LocalEndpoint).Port + "/live";
             WriteList(dir, "TV.list", Channel("Romania", "Live", ChannelType.Television, url));
             FrmMain main = Start();
@@ -344,6 +346,8 @@ namespace TelteVel.Tests
             int frame = image.ImageIndex;
             Assert.True(Pump(() => image.ImageIndex != frame, 2000));
             main.Close();
+            done.Set();
+            live.Join();
             server.Stop();
         }
     }

@@ -300,7 +300,8 @@ namespace TelteVel.Tests
         public void TrialEndStopsPlayingShowsRegisterAndCloses()
         {
             string dir = NewAppFolder();
-            WriteList(dir, "TV.list", Channel("Romania", "TV One", ChannelType.Television, Stream(dir, 200000)));
+            WriteList(dir, "TV.list", Channel("Romania", "TV One", ChannelType.Television, Stream(dir, 200000)),
+                                      Channel("Romania", "TV Two", ChannelType.Television, Stream(dir, 200000)));
             FrmMain main = Start();
             Assert.True(Get<System.Windows.Forms.Timer>(main, "tmrExpire").Enabled);
             Assert.Equal(300000, Get<System.Windows.Forms.Timer>(main, "tmrExpire").Interval);
@@ -309,8 +310,14 @@ namespace TelteVel.Tests
             Assert.True(Pump(() => player.status == "Playing"));
             File.Delete(Path.Combine(dir, "recent.list"));
 
+            Call(main, "btnContPlay_Click", null, null);
             string status = null;
-            var shown = WhenShown(form => form is FrmRegister, form => { status = player.status; form.Close(); });
+            var shown = WhenShown(form => form is FrmRegister, form =>
+            {
+                Pump(() => false, 1500);
+                status = player.status;
+                form.Close();
+            });
             Call(main, "tmrExpire_Tick", null, null);
             Assert.Equal("Stopped", status);
             Assert.Contains("register", shown[0]);

@@ -127,6 +127,7 @@ namespace AxWMPLib
                     screen = new Form();
                     screen.FormBorderStyle = FormBorderStyle.None;
                     screen.WindowState = FormWindowState.Maximized;
+                    screen.TopMost = true;
                     Parent = screen;
                     screen.Show();
                     Focus();

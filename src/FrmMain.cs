@@ -188,8 +188,7 @@ namespace TelteVel
                 recentList.Remove(newChan);
             else
             {
-                // Only a channel new to the recent list gets a row; the row has no Tag, so playing
-                // it from the Recent tab reads a null channel until the list is rebuilt.
+                // Only a channel new to the recent list gets a row.
                 ListViewItem tmp = newChan.ToListViewItem();
                 tmp.StateImageIndex = newChan.Type == ChannelType.Radio ? 0 : 1;
                 lstRecent.Items.Add(tmp);
@@ -320,9 +319,6 @@ namespace TelteVel
         private void toolAddTofavorites_Click(object sender, EventArgs e)
         {
             if (crtList.SelectedItems.Count == 0) return;
-            // Items added to lstFavorites here and at the other favourite adds get no Tag, yet
-            // playing, deleting and the info lookup all read Tag, so favourites added this session
-            // behave unlike ones loaded at start-up.
             XMLChannel tmp = crtList.SelectedItems[0].Tag as XMLChannel;
             if (favoritesList.Contains(tmp)) return;
             
@@ -375,6 +371,7 @@ namespace TelteVel
                         break;
                 }
             }
+            editChanForm.Dispose();
         }
         private void toolRemoveChannelTV_Click(object sender, EventArgs e)
         {
@@ -446,6 +443,7 @@ namespace TelteVel
                             break;
                     }
                 }
+                form.Dispose();
             }
             catch { }
         }

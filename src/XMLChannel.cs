@@ -1,4 +1,5 @@
 using System;
+using System.Security;
 using System.Text;
 using System.Windows.Forms;
 using System.Drawing;
@@ -109,13 +110,13 @@ namespace TelteVel
             if (elements.Length != 10)
                 throw new Exception("Invalid CSV string");
 
-            Country = elements[1];
-            Name = elements[2];
-            URL = elements[3];
-            Category = elements[4];
-            Description = elements[5];
-            InfoURL = elements[6];
-            Type = elements[8] == "Television" ? ChannelType.Television : ChannelType.Radio;
+            Country = elements[1].Replace(":;:", ",");
+            Name = elements[2].Replace(":;:", ",");
+            URL = elements[3].Replace(":;:", ",");
+            Category = elements[4].Replace(":;:", ",");
+            Description = elements[5].Replace(":;:", ",");
+            InfoURL = elements[6].Replace(":;:", ",");
+            Type = elements[8] == "Television" ? ChannelType.Television : elements[8] == "Radio" ? ChannelType.Radio : ChannelType.MyRenvebex;
             LastAccess = new DateTime(2000, 1, 1, 0, 0, 0);
             original = (elements[9].ToLower() == "true" ? true : false);
         }
@@ -142,7 +143,7 @@ namespace TelteVel
             item.SubItems.Add(chDescription);
             item.SubItems.Add(chInfoURL);
             item.Tag = this;
-            item.Font = new Font("Segoi", 9.0F);
+            item.Font = new Font("Segoe UI", 9.0F);
 
             return item;
         }
@@ -185,12 +186,12 @@ namespace TelteVel
             
             stb = new StringBuilder();
             stb.AppendFormat("<Channel>{0}", newline);
-            stb.AppendFormat("\t<Country>{0}</Country>{1}", chCountry, newline);
-            stb.AppendFormat("\t<Name>{0}</Name>{1}", chName, newline);
-            stb.AppendFormat("\t<URL>{0}</URL>{1}", chURL, newline);
-            stb.AppendFormat("\t<Category>{0}</Category>{1}", chCategory, newline);
-            stb.AppendFormat("\t<Description>{0}</Description>{1}", chDescription, newline);
-            stb.AppendFormat("\t<InfoURL>{0}</InfoURL>{1}", chInfoURL, newline);
+            stb.AppendFormat("\t<Country>{0}</Country>{1}", SecurityElement.Escape(chCountry), newline);
+            stb.AppendFormat("\t<Name>{0}</Name>{1}", SecurityElement.Escape(chName), newline);
+            stb.AppendFormat("\t<URL>{0}</URL>{1}", SecurityElement.Escape(chURL), newline);
+            stb.AppendFormat("\t<Category>{0}</Category>{1}", SecurityElement.Escape(chCategory), newline);
+            stb.AppendFormat("\t<Description>{0}</Description>{1}", SecurityElement.Escape(chDescription), newline);
+            stb.AppendFormat("\t<InfoURL>{0}</InfoURL>{1}", SecurityElement.Escape(chInfoURL), newline);
             stb.AppendFormat("\t<LastAccess>{0}</LastAccess>{1}", chLastAccess.Ticks.ToString(), newline);
             stb.AppendFormat("\t<Type>{0}</Type>{1}", type, newline);
             stb.AppendFormat("\t<Original>{0}</Original>{1}", original, newline);
@@ -215,10 +216,10 @@ namespace TelteVel
             }
 
             StringBuilder stb = new StringBuilder();
-            stb.AppendFormat(",{0},", chCountry);
+            stb.AppendFormat(",{0},", chCountry.Replace(",", ":;:"));
             stb.AppendFormat("{0},", chName.Replace(",",":;:"));
             stb.AppendFormat("{0},", chURL.Replace(",", ":;:"));
-            stb.AppendFormat("{0},", chCategory);
+            stb.AppendFormat("{0},", chCategory.Replace(",", ":;:"));
             stb.AppendFormat("{0},", chDescription.Replace(",", ":;:"));
             stb.AppendFormat("{0},", chInfoURL.Replace(",", ":;:"));
             stb.AppendFormat("{0},", chLastAccess.Ticks.ToString());
@@ -234,7 +235,7 @@ namespace TelteVel
 
         public override int GetHashCode()
         {
- 	        return base.GetHashCode();
+ 	        return Name.GetHashCode();
         }
     }
 }

@@ -75,10 +75,11 @@ namespace TelteVel
             {
                 return false;
             }
-            FileStream f = new FileStream(fName, FileMode.Create);
-            f.Write(encBytes, 0, encBytes.Length);
-            f.Flush();
-            f.Close();
+            using (FileStream f = new FileStream(fName, FileMode.Create))
+            {
+                f.Write(encBytes, 0, encBytes.Length);
+                f.Flush();
+            }
             return true;
         }
     }

@@ -21,7 +21,7 @@ namespace TelteVel.Tests
             {
                 XMLChannel chan = Channel("Land " + type, "Name " + type, type, "http://127.0.0.1/" + type);
                 chan.Category = "News";
-                chan.Description = "About " + type;
+                chan.Description = "About " + type + " & <more>";
                 chan.InfoURL = "http://127.0.0.1/info/" + type;
                 chan.LastAccess = new DateTime(2026, 12, 1, 10, 30, 0);
                 chan.Original = type == ChannelType.Radio;
@@ -34,6 +34,13 @@ namespace TelteVel.Tests
             Assert.Equal(written.Count, splash.FavoritesList.Count);
             for (int i = 0; i < written.Count; i++)
                 Assert.Equal(written[i].ToXmlString(true), splash.FavoritesList[i].ToXmlString(true));
+        }
+
+        [Fact]
+        public void CsvLineKeepsTheChannelType()
+        {
+            foreach (ChannelType type in Enum.GetValues(typeof(ChannelType)))
+                Assert.Equal(type, new XMLChannel(Channel("Romania", "A", type).ToCsvString().TrimEnd()).Type);
         }
 
         [Theory]

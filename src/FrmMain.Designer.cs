@@ -62,7 +62,7 @@ namespace TelteVel
             this.label1 = new global::System.Windows.Forms.Label();
             this.cmbType = new global::System.Windows.Forms.ComboBox();
             this.cmbCountry = new global::System.Windows.Forms.ComboBox();
-            this.lblfilterCategory = new global::System.Windows.Forms.Label();
+            this.lblFilterCountry = new global::System.Windows.Forms.Label();
             this.tabPlayList = new global::System.Windows.Forms.TabControl();
             this.tabChannels = new global::System.Windows.Forms.TabPage();
             this.lstMyRenvebex = new global::System.Windows.Forms.ListView();
@@ -113,7 +113,7 @@ namespace TelteVel
             this.panTitleBar = new global::System.Windows.Forms.Panel();
             this.lblTitleBar = new global::System.Windows.Forms.Label();
             this.pictureBox1 = new global::System.Windows.Forms.PictureBox();
-            this.brnMinimize = new global::System.Windows.Forms.Button();
+            this.btnMinimize = new global::System.Windows.Forms.Button();
             this.imgTitleBar1 = new global::System.Windows.Forms.ImageList(this.components);
             this.btnMaximize = new global::System.Windows.Forms.Button();
             this.btnExit = new global::System.Windows.Forms.Button();
@@ -619,7 +619,7 @@ namespace TelteVel
             this.panLeftBottom.Controls.Add(this.cmbType);
             this.panLeftBottom.Controls.Add(this.btnAddChannel);
             this.panLeftBottom.Controls.Add(this.cmbCountry);
-            this.panLeftBottom.Controls.Add(this.lblfilterCategory);
+            this.panLeftBottom.Controls.Add(this.lblFilterCountry);
             this.panLeftBottom.Dock = global::System.Windows.Forms.DockStyle.Top;
             this.panLeftBottom.Location = new global::System.Drawing.Point(0, 0);
             this.panLeftBottom.Name = "panLeftBottom";
@@ -675,19 +675,19 @@ namespace TelteVel
             this.cmbCountry.Name = "cmbCountry";
             this.cmbCountry.Size = new global::System.Drawing.Size(159, 21);
             this.cmbCountry.TabIndex = 21;
-            this.cmbCountry.SelectedIndexChanged += new global::System.EventHandler(this.cmbCategory_SelectedIndexChanged);
+            this.cmbCountry.SelectedIndexChanged += new global::System.EventHandler(this.cmbCountry_SelectedIndexChanged);
             // 
-            // lblfilterCategory
+            // lblFilterCountry
             // 
-            this.lblfilterCategory.Anchor = ((global::System.Windows.Forms.AnchorStyles)((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right)));
-            this.lblfilterCategory.AutoSize = true;
-            this.lblfilterCategory.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.lblfilterCategory.ForeColor = global::System.Drawing.Color.White;
-            this.lblfilterCategory.Location = new global::System.Drawing.Point(28, 40);
-            this.lblfilterCategory.Name = "lblfilterCategory";
-            this.lblfilterCategory.Size = new global::System.Drawing.Size(50, 13);
-            this.lblfilterCategory.TabIndex = 23;
-            this.lblfilterCategory.Text = "Country";
+            this.lblFilterCountry.Anchor = ((global::System.Windows.Forms.AnchorStyles)((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right)));
+            this.lblFilterCountry.AutoSize = true;
+            this.lblFilterCountry.Font = new global::System.Drawing.Font("Microsoft Sans Serif", 8.25F, global::System.Drawing.FontStyle.Bold, global::System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.lblFilterCountry.ForeColor = global::System.Drawing.Color.White;
+            this.lblFilterCountry.Location = new global::System.Drawing.Point(28, 40);
+            this.lblFilterCountry.Name = "lblFilterCountry";
+            this.lblFilterCountry.Size = new global::System.Drawing.Size(50, 13);
+            this.lblFilterCountry.TabIndex = 23;
+            this.lblFilterCountry.Text = "Country";
             // 
             // tabPlayList
             // 
@@ -1173,7 +1173,7 @@ namespace TelteVel
             this.panTitleBar.Controls.Add(this.lblTitleBar);
             this.panTitleBar.Controls.Add(this.pictureBox1);
             this.panTitleBar.Controls.Add(this.btnHideChannels);
-            this.panTitleBar.Controls.Add(this.brnMinimize);
+            this.panTitleBar.Controls.Add(this.btnMinimize);
             this.panTitleBar.Controls.Add(this.btnMaximize);
             this.panTitleBar.Controls.Add(this.btnExit);
             this.panTitleBar.Dock = global::System.Windows.Forms.DockStyle.Top;
@@ -1207,25 +1207,25 @@ namespace TelteVel
             this.pictureBox1.TabStop = false;
             this.pictureBox1.Visible = false;
             // 
-            // brnMinimize
+            // btnMinimize
             // 
-            this.brnMinimize.Anchor = ((global::System.Windows.Forms.AnchorStyles)((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right)));
-            this.brnMinimize.BackColor = global::System.Drawing.Color.Black;
-            this.brnMinimize.FlatAppearance.BorderSize = 0;
-            this.brnMinimize.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
-            this.brnMinimize.ImageIndex = 3;
-            this.brnMinimize.ImageList = this.imgTitleBar1;
-            this.brnMinimize.Location = new global::System.Drawing.Point(751, -1);
-            this.brnMinimize.Name = "brnMinimize";
-            this.brnMinimize.Size = new global::System.Drawing.Size(20, 15);
-            this.brnMinimize.TabIndex = 3;
-            this.brnMinimize.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
-            this.brnMinimize.UseVisualStyleBackColor = true;
-            this.brnMinimize.Click += new global::System.EventHandler(this.brnMinimize_Click);
-            this.brnMinimize.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseDown);
-            this.brnMinimize.MouseEnter += new global::System.EventHandler(this.controlBtn_MouseEnter);
-            this.brnMinimize.MouseLeave += new global::System.EventHandler(this.controlBtn_MouseLeave);
-            this.brnMinimize.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseUp);
+            this.btnMinimize.Anchor = ((global::System.Windows.Forms.AnchorStyles)((global::System.Windows.Forms.AnchorStyles.Top | global::System.Windows.Forms.AnchorStyles.Right)));
+            this.btnMinimize.BackColor = global::System.Drawing.Color.Black;
+            this.btnMinimize.FlatAppearance.BorderSize = 0;
+            this.btnMinimize.FlatStyle = global::System.Windows.Forms.FlatStyle.Flat;
+            this.btnMinimize.ImageIndex = 3;
+            this.btnMinimize.ImageList = this.imgTitleBar1;
+            this.btnMinimize.Location = new global::System.Drawing.Point(751, -1);
+            this.btnMinimize.Name = "btnMinimize";
+            this.btnMinimize.Size = new global::System.Drawing.Size(20, 15);
+            this.btnMinimize.TabIndex = 3;
+            this.btnMinimize.TextImageRelation = global::System.Windows.Forms.TextImageRelation.ImageAboveText;
+            this.btnMinimize.UseVisualStyleBackColor = true;
+            this.btnMinimize.Click += new global::System.EventHandler(this.btnMinimize_Click);
+            this.btnMinimize.MouseDown += new global::System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseDown);
+            this.btnMinimize.MouseEnter += new global::System.EventHandler(this.controlBtn_MouseEnter);
+            this.btnMinimize.MouseLeave += new global::System.EventHandler(this.controlBtn_MouseLeave);
+            this.btnMinimize.MouseUp += new global::System.Windows.Forms.MouseEventHandler(this.controlBtn_MouseUp);
             // 
             // imgTitleBar1
             // 
@@ -1384,7 +1384,7 @@ namespace TelteVel
         private global::System.Windows.Forms.ImageList imgMute;
         private global::System.Windows.Forms.CheckBox btnPlay;
         private global::System.Windows.Forms.Button btnFullScreen;
-        private global::System.Windows.Forms.Label lblfilterCategory;
+        private global::System.Windows.Forms.Label lblFilterCountry;
         private global::System.Windows.Forms.ComboBox cmbCountry;
         private global::System.Windows.Forms.ContextMenuStrip mnuContextFav;
         private global::System.Windows.Forms.ToolStripMenuItem toolPlayChannel;
@@ -1405,7 +1405,7 @@ namespace TelteVel
         private global::System.Windows.Forms.ToolStripMenuItem toolAddToFav;
         private global::System.Windows.Forms.Panel panTitleBar;
         private global::System.Windows.Forms.PictureBox pictureBox1;
-        private global::System.Windows.Forms.Button brnMinimize;
+        private global::System.Windows.Forms.Button btnMinimize;
         private global::System.Windows.Forms.Button btnMaximize;
         private global::System.Windows.Forms.Button btnExit;
         private global::System.Windows.Forms.Button btnLink;

@@ -63,10 +63,10 @@ namespace TelteVel
 
             foreach (XMLChannel row in recentList)
             {
-                ListViewItem lstItem2 = row.ToListViewItem();
+                ListViewItem lstItem = row.ToListViewItem();
                 // Every restored recent row gets the TV icon (index 1) whatever its type;
                 // FilterLists later redraws them with the radio icon where that applies.
-                lstItem2.StateImageIndex = 1;  lstRecent.Items.Add(lstItem2);
+                lstItem.StateImageIndex = 1;  lstRecent.Items.Add(lstItem);
             }
 
             this.cmbType.SelectedIndex = 0;
@@ -164,7 +164,7 @@ namespace TelteVel
                     cmbCountry.Items.Add(row.Country);
             }
         }
-        private void AttCategoriesToCombo(ComboBox cmb)
+        private void AddCategoriesToCombo(ComboBox cmb)
         {
             cmbCountry.Items.Clear();
             cmbCountry.Items.Add(strAll);
@@ -797,7 +797,7 @@ namespace TelteVel
                 this.Top += e.Y - origY; //se seteaza x si y
             }
         }
-        private void brnMinimize_Click(object sender, EventArgs e)
+        private void btnMinimize_Click(object sender, EventArgs e)
         {
             this.WindowState = FormWindowState.Minimized;
         }
@@ -852,7 +852,7 @@ namespace TelteVel
                 btnHideChannels.ImageIndex = 5;
             }
         }
-        private void cmbCategory_SelectedIndexChanged(object sender, EventArgs e)
+        private void cmbCountry_SelectedIndexChanged(object sender, EventArgs e)
         {
             // sender is null only when this is called directly, so such calls are ignored.
             if (sender == null) return;

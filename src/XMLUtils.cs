@@ -15,15 +15,15 @@ namespace TelteVel
                 RijndaelManaged RMCrypto = new RijndaelManaged();
                 RMCrypto.KeySize = 128;
 
-                byte[] key = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
+                byte[] iv = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                                0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
                 byte[] salt = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
                 Rfc2898DeriveBytes skGen = new Rfc2898DeriveBytes("ENCRYPTION_PASSWORD_PLACEHOLDER", salt, 13);
-                byte[] TKey = skGen.GetBytes(24);
+                byte[] key = skGen.GetBytes(24);
 
 
                 byte[] inputData = UTF8Encoding.UTF8.GetBytes(dataToEncrypt);
-                ICryptoTransform encryptor = RMCrypto.CreateEncryptor(TKey, key);
+                ICryptoTransform encryptor = RMCrypto.CreateEncryptor(key, iv);
                 return encryptor.TransformFinalBlock(inputData, 0, inputData.GetLength(0));
             }
             catch (Exception e)
@@ -38,13 +38,13 @@ namespace TelteVel
 
                 RijndaelManaged RMCrypto = new RijndaelManaged();
                 RMCrypto.KeySize = 128;
-                byte[] key = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
+                byte[] iv = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00,
                                0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
                 byte[] salt = { 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00, 0x00 };
                 Rfc2898DeriveBytes skGen = new Rfc2898DeriveBytes("ENCRYPTION_PASSWORD_PLACEHOLDER", salt, 13);
-                byte[] TKey = skGen.GetBytes(24);
+                byte[] key = skGen.GetBytes(24);
 
-                ICryptoTransform decryptor = RMCrypto.CreateDecryptor(TKey, key);
+                ICryptoTransform decryptor = RMCrypto.CreateDecryptor(key, iv);
                 byte[] val = decryptor.TransformFinalBlock(dataToDecrypt, 0, dataToDecrypt.GetLength(0));
                 return UTF8Encoding.UTF8.GetString(val);
             }

@@ -168,7 +168,7 @@ namespace TelteVel.Tests
             // Mono leaves WindowState Normal while maximized, so its restore branch is not reached here.
             Call(main, "btnMaximize_Click", null, null);
             Assert.True(Pump(() => main.Bounds == Screen.PrimaryScreen.Bounds));
-            Call(main, "brnMinimize_Click", null, null);
+            Call(main, "btnMinimize_Click", null, null);
             Assert.True(Pump(() => main.WindowState == FormWindowState.Minimized));
 
             Call(main, "btnExit_Click", null, null);

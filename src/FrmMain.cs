@@ -596,8 +596,7 @@ namespace TelteVel
 
         private void MP_KeyUpEvent(object sender, AxWMPLib._WMPOCXEvents_KeyUpEvent e)
         {
-            // Key code 27 is Escape.
-            if (this.MP.fullScreen && e.nKeyCode == 27)
+            if (this.MP.fullScreen && e.nKeyCode == (int)Keys.Escape)
                 this.MP.fullScreen = false;
         }
         private void MP_DoubleClickEvent(object sender, AxWMPLib._WMPOCXEvents_DoubleClickEvent e)
@@ -808,7 +807,7 @@ namespace TelteVel
                 this.WindowState = FormWindowState.Normal;
                 // Restoring forces the full 840 width and shows the channel panel again, resetting
                 // any earlier collapse.
-                this.Width = 840;
+                this.Width = Program.PLAYER_WIDTH_W_CHANNELLIST;
                 this.MainContainer.Panel2Collapsed = false;
                 this.btnHideChannels.ImageIndex = 3;
             }
@@ -831,11 +830,11 @@ namespace TelteVel
                 // Collapsing the channel panel lowers MinimumSize first, so the 560 width is
                 // allowed. Shifting Left by 280, the width of the removed panel, keeps the right
                 // edge in place.
-                this.MinimumSize = new System.Drawing.Size(560, MinimumSize.Height);
+                this.MinimumSize = new System.Drawing.Size(Program.PLAYER_WIDTH_WO_CHANNELLIST, MinimumSize.Height);
                 if (WindowState != FormWindowState.Maximized)
                 {
-                    this.Width = 560;
-                    this.Left += 280;
+                    this.Width = Program.PLAYER_WIDTH_WO_CHANNELLIST;
+                    this.Left += Program.PLAYER_LEFT_OFFSET;
                 }
                 btnHideChannels.ImageIndex = 8;
             }
@@ -843,11 +842,11 @@ namespace TelteVel
             {
                 // MinimumSize is raised back to 840 only after the panel is restored. Left moves
                 // back by the same 280 px.
-                this.MinimumSize = new System.Drawing.Size(840, MinimumSize.Height);
+                this.MinimumSize = new System.Drawing.Size(Program.PLAYER_WIDTH_W_CHANNELLIST, MinimumSize.Height);
                 if (WindowState != FormWindowState.Maximized)
                 {
-                    this.Width = 840;
-                    this.Left -= 280;
+                    this.Width = Program.PLAYER_WIDTH_W_CHANNELLIST;
+                    this.Left -= Program.PLAYER_LEFT_OFFSET;
                 }
                 btnHideChannels.ImageIndex = 5;
             }

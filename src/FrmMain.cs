@@ -4,7 +4,7 @@ using System.Collections.Generic;
 
 namespace TelteVel
 {
-    public partial class FrmMain : global::System.Windows.Forms.Form
+    public partial class FrmMain : Form
     {
         #region Constructor
 
@@ -75,7 +75,7 @@ namespace TelteVel
         }
 
 
-        private void FrmMain_FormClosing(object sender, global::System.Windows.Forms.FormClosingEventArgs e)
+        private void FrmMain_FormClosing(object sender, FormClosingEventArgs e)
         {
 
             toolStatus.Text = "Sorting and Saving channel list";
@@ -572,7 +572,7 @@ namespace TelteVel
 
                 // The recent list is updated before the URL is assigned, so a channel that then
                 // fails to play still appears as recent.
-                AddToRecentList(selItem.Tag as XMLChannel);
+                AddToRecentList(xmlChan);
                 this.crtChannel = xmlChan;
                 this.MP.URL = xmlChan.URL;
                 // Clearing stoppedManually lets continuous play move on again after a manual stop.

@@ -118,7 +118,7 @@ namespace TelteVel
             InfoURL = elements[6].Replace(":;:", ",");
             Type = elements[8] == "Television" ? ChannelType.Television : elements[8] == "Radio" ? ChannelType.Radio : ChannelType.MyRenvebex;
             LastAccess = new DateTime(2000, 1, 1, 0, 0, 0);
-            original = (elements[9].ToLower() == "true" ? true : false);
+            original = elements[9].ToLower() == "true";
         }
 
         public ListViewItem ToListViewItem()

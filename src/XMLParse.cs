@@ -105,7 +105,7 @@ namespace TelteVel
 
                             if (elem == "original")
                                 if (chAdded)
-                                    chan.Original = (reader.Value.ToLower() == "true" ? true : false);
+                                    chan.Original = reader.Value.ToLower() == "true";
                             
                             elem = "";
                             break;

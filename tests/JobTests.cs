@@ -12,7 +12,7 @@ using static TelteVel.Tests.Harness;
 
 namespace TelteVel.Tests
 {
-    /// <summary>One test a job of shared/NOTES.md, through the program's own handlers.</summary>
+    /// <summary>One test for each thing a user does with the program, through its own handlers.</summary>
     public class JobTests
     {
         [Fact]
